@@ -16,8 +16,8 @@ namespace ChatAndMessengerForSharePoint
             base.Render(writer);
             // The path is resolved against the application root, so the script loads from the same
             // place whatever page hosts this part.
-            string p = this.ResolveUrl("~/LorriVex_Client/CuteChat/");
-            writer.Write("<script src='" + p + "IntegrationUtility.js.aspx'>");
+            string path = this.ResolveUrl("~/LorriVex_Client/CuteChat/");
+            writer.Write("<script src='" + path + "IntegrationUtility.js.aspx'>");
             writer.Write("</script>");
             // The script tag is written before the link so that Chat_OpenMessengerDialog exists by
             // the time it can be clicked.
